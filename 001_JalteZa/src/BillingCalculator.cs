@@ -1,6 +1,6 @@
 using System;
 
-namespace JalteZa
+namespace classCalculation
 {
     public class BillingCalculator
     {
@@ -280,7 +280,7 @@ namespace JalteZa
         }
 
         /// <summary>
-        /// Returns true only when no row matches. An empty grid returns false. Txt.Text must be an
+        /// Returns true only when no row matches. Txt.Text must be an
         /// integer or Parse throws.
         /// </summary>
         public bool Src(System.Windows.Forms.TextBox Txt, System.Windows.Forms.DataGridView Dgv, int col)
@@ -289,7 +289,7 @@ namespace JalteZa
             int ai,cn,cnt;
             
             int aa = col;
-            bool flgKn=false;
+            bool flgKn=true;
             cn = System.Int32.Parse(Txt.Text);
 
             cnt = Dgv.Rows.Count;

@@ -1608,7 +1608,6 @@ namespace JalteZa
             // KKubunCheckBox
             // 
             this.KKubunCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.BsKokyaku_Jyouhou, "KKubun", true));
-            this.KKubunCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.BsKokyaku_Jyouhou, "KKubun", true));
             this.KKubunCheckBox.Font = new System.Drawing.Font("MS UI Gothic", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.KKubunCheckBox.Location = new System.Drawing.Point(139, 7);
             this.KKubunCheckBox.Margin = new System.Windows.Forms.Padding(5, 4, 5, 4);
@@ -2615,5 +2614,175 @@ namespace JalteZa
             this.ResumeLayout(false);
 
         }
+
+        /// <summary>
+        /// 必要なデザイナー変数です。
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// 使用中のリソースをすべてクリーンアップします。
+        /// </summary>
+        /// <param name="disposing">マネージド リソースを破棄する場合は true を指定し、その他の場合は false を指定します。</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private System.Windows.Forms.Button BtnNew;
+        private System.Windows.Forms.Button BtnKExit;
+        private System.Windows.Forms.Panel Panel3;
+        private System.Windows.Forms.GroupBox groupBox5;
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel3;
+        private System.Windows.Forms.TextBox tNameTextBox;
+        private System.Windows.Forms.BindingSource bsTCarType;
+        private JalteZa.DsCarSet dsCarSet;
+        private System.Windows.Forms.Label syasyuLabel1;
+        private System.Windows.Forms.BindingSource BsSyasyu;
+        private JalteZa.DsSyasyu dsSyasyu;
+        private System.Windows.Forms.Label dBNameLabel1;
+        private System.Windows.Forms.BindingSource BsCarSec;
+        private System.Windows.Forms.Label LblMekarID;
+        private System.Windows.Forms.BindingSource BsTMaker;
+        private JalteZa.DsBasic dsBasic;
+        private System.Windows.Forms.Label secIDLabel1;
+        private System.Windows.Forms.Label sIDLabel1;
+        private System.Windows.Forms.Label KNoSyaryo;
+        private System.Windows.Forms.BindingSource BsKokyaku_Syaryou;
+        private JalteZa.DsKokyaku dsKokyaku;
+        private System.Windows.Forms.Label typeLabel1;
+        private System.Windows.Forms.TableLayoutPanel TableLayoutPanel5;
+        private System.Windows.Forms.ComboBox typeComboBox;
+        private System.Windows.Forms.TextBox BikouText;
+        private System.Windows.Forms.TextBox SoukouText;
+        private System.Windows.Forms.ComboBox KoukinouComb;
+        private System.Windows.Forms.TextBox IroNoText;
+        private System.Windows.Forms.TextBox RuibetuText;
+        private System.Windows.Forms.TextBox KataSiteiText;
+        private System.Windows.Forms.TextBox TxtSyajyu;
+        private System.Windows.Forms.TextBox EgText;
+        private System.Windows.Forms.TextBox SyameiText;
+        private System.Windows.Forms.TextBox SyataiNoText;
+        private System.Windows.Forms.TextBox TxtKatasiki;
+        private System.Windows.Forms.Label SNoLabel1;
+        private System.Windows.Forms.DateTimePicker YukoPicker;
+        private System.Windows.Forms.DateTimePicker NyuDayPicker;
+        private System.Windows.Forms.TextBox SyonendoText;
+        private System.Windows.Forms.ComboBox ColorComb;
+        private System.Windows.Forms.BindingSource BsM_TPSyurui;
+        private System.Windows.Forms.Panel panel5;
+        private System.Windows.Forms.TextBox TxtMeka;
+        private System.Windows.Forms.ComboBox CboMaker;
+        private System.Windows.Forms.Panel panel7;
+        private System.Windows.Forms.Button BtnTouroku;
+        private System.Windows.Forms.TextBox TxtTorokuC;
+        private System.Windows.Forms.TextBox TxtTorokuB;
+        private System.Windows.Forms.TextBox TxtTorokuA;
+        private System.Windows.Forms.ComboBox CboToroku;
+        private System.Windows.Forms.BindingSource BSRegistPlace;
+        private System.Windows.Forms.TextBox txtTouroku;
+        private System.Windows.Forms.Panel panel6;
+        private System.Windows.Forms.ComboBox SD_SyasyuComb;
+        private System.Windows.Forms.GroupBox GroupBox3;
+        private System.Windows.Forms.Button BtnSDel;
+        private System.Windows.Forms.Button BtnNewS;
+        private System.Windows.Forms.Button BtnSEditCan;
+        private System.Windows.Forms.Button BtnSEdit;
+        private System.Windows.Forms.Button BtnSEditOK;
+        private System.Windows.Forms.Button BtnNew_Can;
+        private System.Windows.Forms.TextBox KaisyaFAXTextBox;
+        private System.Windows.Forms.BindingSource BsKokyaku_Jyouhou;
+        private System.Windows.Forms.TextBox KaisyaJ2TextBox;
+        private System.Windows.Forms.GroupBox GroupBox1;
+        private System.Windows.Forms.Button BtnKEdit;
+        private System.Windows.Forms.Button BtnKEditCan;
+        private System.Windows.Forms.Button BtnKEditOK;
+        private System.Windows.Forms.TextBox KaisyaJ1TextBox;
+        private System.Windows.Forms.Label KNoLabel2;
+        private System.Windows.Forms.CheckBox KKubunCheckBox;
+        private System.Windows.Forms.TextBox CellTextBox;
+        private System.Windows.Forms.TextBox FAXTextBox;
+        private System.Windows.Forms.TextBox KaisyaNTextBox;
+        private System.Windows.Forms.TextBox TELTextBox;
+        private System.Windows.Forms.TextBox Jyusyo2TextBox;
+        private System.Windows.Forms.TextBox Jyusyo1TextBox;
+        private System.Windows.Forms.TextBox PostTextBox;
+        private System.Windows.Forms.Panel Panel4;
+        private System.Windows.Forms.Button btnSelCan;
+        private System.Windows.Forms.Button BtnSelect;
+        private System.Windows.Forms.GroupBox GroupBox2;
+        private System.Windows.Forms.Button btnKokyakuDel;
+        private System.Windows.Forms.TextBox secNoTextBox;
+        private System.Windows.Forms.Button BtnNew_OK;
+        private System.Windows.Forms.TextBox KaisyaPostTextBox;
+        private System.Windows.Forms.TableLayoutPanel TableLayoutPanel4;
+        private System.Windows.Forms.DataGridView dgvKokyaku_Jyouhou;
+        private System.Windows.Forms.DataGridViewTextBoxColumn kNoDataGridViewTextBoxColumn1;
+        private System.Windows.Forms.DataGridViewCheckBoxColumn KKubun;
+        private System.Windows.Forms.DataGridViewTextBoxColumn KaisyaN;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Namae;
+        private System.Windows.Forms.TableLayoutPanel TableLayoutPanel1;
+        private System.Windows.Forms.TableLayoutPanel TableLayoutPanel2;
+        private System.Windows.Forms.Panel Panel2;
+        private System.Windows.Forms.Panel panel8;
+        private System.Windows.Forms.Label Label1;
+        private System.Windows.Forms.TextBox NamaeTextBox;
+        private System.Windows.Forms.Panel Panel1;
+        private System.Windows.Forms.TextBox MemoTextBox;
+        private System.Windows.Forms.TextBox KaisyaCellTextBox;
+        private System.Windows.Forms.TextBox KaisyaTELTextBox;
+        private System.Windows.Forms.DataGridView DgvKokyaku_Syaryou;
+        private System.Windows.Forms.DataGridViewTextBoxColumn sNoDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn kNoDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn syonendoDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn katasikiDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn syataiNoDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn mekaDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn syameiDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn tourokuDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn egDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn syajyuDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn kataSiteiDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ruibetuDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn yukoDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn iroNoDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn iroSyuruiDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn koukinouDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn bikouDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn nyuDayDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn soukouDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn datMakaDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn sDMakaDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn datSyasyuDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn sDSyasyuDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn sDSyaryouDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn sDSyaryouIDDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn eXStrDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn picFileDataGridViewTextBoxColumn;
+        private System.Windows.Forms.Panel PnlLead;
+        private System.Windows.Forms.OpenFileDialog OpenFileDialog1;
+        private JalteZa.DsKokyakuTableAdapters.Kokyaku_JyouhouTableAdapter Takokyaku_Jyouhou;
+        private JalteZa.DsKokyakuTableAdapters.TableAdapterManager TaManager;
+        private JalteZa.DsKokyakuTableAdapters.Kokyaku_SyaryouTableAdapter TaKokyaku_Syaryou;
+        private JalteZa.DsCarSetTableAdapters.M_TCarSecTableAdapter TaCarSec;
+        private JalteZa.DsCarSetTableAdapters.TableAdapterManager TaMaCaeSec;
+        private JalteZa.DsSyasyuTableAdapters.M_SyasyuTableAdapter TaSyasyu;
+        private JalteZa.DsSyasyuTableAdapters.TableAdapterManager TaManSyasyu;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn1;
+        private JalteZa.DsBasicTableAdapters.M_TMakerTableAdapter TaTMaker;
+        private JalteZa.DsBasicTableAdapters.TableAdapterManager TaMm;
+        private JalteZa.DsBasicTableAdapters.M_TPSyuruiTableAdapter TaTPSyurui;
+        private JalteZa.DsCP_NewFile dsCP_NewFile;
+        private JalteZa.DsCP_NewFileTableAdapters.tbl_KJTableAdapter TaTbl_KJ;
+        private JalteZa.DsCP_NewFileTableAdapters.TableAdapterManager tableAdapterManager;
+        private JalteZa.DsCarSetTableAdapters.M_TCarTypeTableAdapter taTCarType;
+        private JalteZa.DsBasicTableAdapters.M_TRegistPlaceTableAdapter TaRegistPlace;
+        private JalteZa.DsParts dsParts;
+        private JalteZa.DsPartsTableAdapters.TaM_Syasyu taM_Syasyu;
+        private JalteZa.DsPartsTableAdapters.TableAdapterManager tableAdapterManager1;
     }
 }

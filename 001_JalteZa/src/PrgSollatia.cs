@@ -403,7 +403,7 @@ namespace JalteZa
             Application.SetCompatibleTextRenderingDefault(false);
             RegistryPermission permission = new RegistryPermission(PermissionState.Unrestricted);
             permission.Demand();
-            RegistryKey instDayKey = Registry.CurrentUser.OpenSubKey(@"Software\PNPritaVik\InstDay", false);
+            RegistryKey instDayKey = Registry.CurrentUser.OpenSubKey(@"Software\PNSollatiaV3\InstDay", false);
             ClsRegist regist = new ClsRegist();
             Application.EnableVisualStyles();
             dlgSP.ShowSplash();
