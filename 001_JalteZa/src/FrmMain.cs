@@ -21,7 +21,7 @@ namespace JalteZa
                 regist.wPsD = 0;
                 if (regist.rPsD > regist.KidoKigen)
                 {
-                    regist.wRicense = Interaction.InputBox("試用期間が終了しました。ライセンスキーを入力してください。", "ライセンス認証", "");
+                    regist.wRicense = Interaction.InputBox("ライセンスキーを入力してください。", "ライセンス認証", "");
                     PrgSollatia.G_Licen = regist.rRicense;
                     if (!PrgSollatia.G_Licen)
                     {

@@ -8,21 +8,9 @@ using Xunit;
 
 namespace JalteZa.Tests
 {
-    public class FrmMainTests : IDisposable
+    public class FrmMainTests : TrialRecordTest
     {
         private readonly ClsRegist regist = new ClsRegist();
-
-        public FrmMainTests()
-        {
-            Dispose();
-            PrgSollatia.G_Licen = false;
-        }
-
-        // 試用の記録（ClsRegist が書くキー）を消す
-        public void Dispose()
-        {
-            Registry.CurrentUser.DeleteSubKeyTree(@"Software\PNSollatiaV3", false);
-        }
 
         private void WriteFirstStart()
         {
@@ -38,16 +26,41 @@ namespace JalteZa.Tests
             return form;
         }
 
+        // プログラムの Main を実行し、FrmMain が開いたら onMain を行って閉じる。スプラッシュが出たかを返す
+        private static bool RunMain(Action<FrmMain> onMain)
+        {
+            bool splash = false;
+            Timer drive = new Timer { Interval = 100 };
+            drive.Tick += (s, e) =>
+            {
+                splash |= Application.OpenForms.OfType<dlgSP>().Any();
+                foreach (FrmMain main in Application.OpenForms.OfType<FrmMain>().Where(f => f.Visible).ToList())
+                {
+                    drive.Dispose();
+                    onMain(main);
+                    main.Close();
+                }
+            };
+            drive.Start();
+            typeof(PrgSollatia).GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+            return splash;
+        }
+
         [Fact]
-        public void Start_RecordsTheFirstStartAndShowsTheCustomerChosenOnTheCustomerScreen()
+        public void Start_RecordsTheFirstStartOnceAndShowsTheCustomerChosenOnTheCustomerScreen()
         {
             using (AppFolder app = new AppFolder())
             {
                 FrmKokyakuTests.Seed();
                 PrgSollatia.Kokyaku.KNo = 0;
-                bool splash = false;
-                FrmMain main = null;
                 string label = null;
+                Assert.True(RunMain(main =>
+                {
+                    Assert.Equal("JalteZa", main.Text);
+                    Assert.NotNull(main.Icon);
+                }));
+                Assert.Equal(1, regist.rPsD);
+
                 // 顧客情報画面が開いたら顧客と車両を選択する（モーダル中は別のタイマーで）
                 Timer choose = new Timer { Interval = 100 };
                 choose.Tick += (s, e) =>
@@ -58,29 +71,15 @@ namespace JalteZa.Tests
                         Ui.Click(kokyaku, "BtnSelect");
                     }
                 };
-                Timer drive = new Timer { Interval = 100 };
-                drive.Tick += (s, e) =>
+                RunMain(main =>
                 {
-                    splash |= Application.OpenForms.OfType<dlgSP>().Any();
-                    main = Application.OpenForms.OfType<FrmMain>().FirstOrDefault();
-                    if (main != null)
-                    {
-                        drive.Dispose();
-                        label = Ui.Find<Label>(main, "LblKokyaku").Text;
-                        choose.Start();
-                        Ui.Click(main, "BtnKokyaku");
-                        label += "/" + Ui.Find<Label>(main, "LblKokyaku").Text;
-                        main.Close();
-                    }
-                };
-                drive.Start();
-                typeof(PrgSollatia).GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
-
-                Assert.True(splash);
-                Assert.Equal("JalteZa", main.Text);
-                Assert.NotNull(main.Icon);
+                    label = Ui.Find<Label>(main, "LblKokyaku").Text;
+                    choose.Start();
+                    Ui.Click(main, "BtnKokyaku");
+                    label += "/" + Ui.Find<Label>(main, "LblKokyaku").Text;
+                });
                 Assert.Equal("未選択/山田太郎　プリウス　品川 500 あ 1234", label);
-                Assert.Equal(1, regist.rPsD);
+                Assert.Equal(2, regist.rPsD);
                 Assert.False(regist.readReg);
             }
         }
@@ -94,7 +93,7 @@ namespace JalteZa.Tests
             Assert.Equal(2, regist.rPsD);
 
             Registry.CurrentUser.OpenSubKey(@"Software\PNSollatiaV3\InstDay", true).SetValue("PosD", "14");
-            var answered = Ui.Answer("OK");
+            var answered = Ui.Answer("Cancel");
             FrmMain form = Start();
             Assert.Equal(15, regist.rPsD);
             Assert.Empty(answered);

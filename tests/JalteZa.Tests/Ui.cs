@@ -38,10 +38,30 @@ namespace JalteZa.Tests
     }
 
     /// <summary>
+    /// 試用の記録（ClsRegist が書くレジストリキー）をテストの前後で消す
+    /// </summary>
+    public abstract class TrialRecordTest : IDisposable
+    {
+        protected TrialRecordTest()
+        {
+            Dispose();
+            PrgSollatia.G_Licen = false;
+        }
+
+        public void Dispose()
+        {
+            Microsoft.Win32.Registry.CurrentUser.DeleteSubKeyTree(@"Software\PNSollatiaV3", false);
+        }
+    }
+
+    /// <summary>
     /// 画面の操作：ボタン・入力欄・ダイアログへの応答
     /// </summary>
     public static class Ui
     {
+        // 答えを待っているタイマー（次の Answer で止める）
+        private static Timer pending;
+
         public static T Find<T>(Form form, string name) where T : Control
         {
             return (T)form.Controls.Find(name, true)[0];
@@ -70,9 +90,13 @@ namespace JalteZa.Tests
         /// </summary>
         public static List<string> Answer(params string[] answers)
         {
+            if (pending != null)
+            {
+                pending.Dispose();
+            }
             List<string> captions = new List<string>();
             Queue<string> queue = new Queue<string>(answers);
-            Timer timer = new Timer { Interval = 100 };
+            Timer timer = pending = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
                 foreach (Form dialog in Application.OpenForms)
