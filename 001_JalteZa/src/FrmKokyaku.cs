@@ -49,10 +49,6 @@ namespace JalteZa
                 SetSyaryouFilter();
                 BsKokyaku_Syaryou.Position = BsKokyaku_Syaryou.Find("SNo", kj["SNo"]);
             }
-            else
-            {
-                SetSyaryouFilter();
-            }
             SetMode(0);
         }
 
@@ -129,7 +125,6 @@ namespace JalteZa
         private void BtnNew_Click_1(object sender, EventArgs e)
         {
             BsKokyaku_Jyouhou.Position = BsKokyaku_Jyouhou.IndexOf(BsKokyaku_Jyouhou.AddNew());
-            SetSyaryouFilter();
             SetMode(1);
         }
 
@@ -164,7 +159,6 @@ namespace JalteZa
             this.BsKokyaku_Jyouhou.EndEdit();
             this.TaManager.UpdateAll(this.dsKokyaku);
             SetMode(0);
-            SetSyaryouFilter();
         }
 
         private void CancelKokyaku()
@@ -173,7 +167,6 @@ namespace JalteZa
             dsKokyaku.Kokyaku_Jyouhou.RejectChanges();
             BsKokyaku_Jyouhou.ResetBindings(false);
             SetMode(0);
-            SetSyaryouFilter();
         }
 
         private void BtnNew_OK_Click(object sender, EventArgs e)
@@ -213,7 +206,6 @@ namespace JalteZa
             BsKokyaku_Jyouhou.RemoveCurrent();
             this.TaManager.UpdateAll(this.dsKokyaku);
             this.TaKokyaku_Syaryou.Update(this.dsKokyaku.Kokyaku_Syaryou);
-            SetSyaryouFilter();
         }
 
         private void KKubunCheckBox_CheckedChanged(object sender, EventArgs e)
