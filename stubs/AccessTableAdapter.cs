@@ -4,6 +4,7 @@
 // プログラムフォルダは PrgSollatia.m_strAppPath。ファイルが無いテーブルは空として読み込む。
 using System.Data;
 using System.IO;
+using System.Reflection;
 
 namespace JalteZa
 {
@@ -27,7 +28,7 @@ namespace JalteZa
             get { return Path.Combine(PrgSollatia.m_strAppPath, Folder, TableName + ".xml"); }
         }
 
-        public virtual int Fill(DataTable dataTable)
+        public int Fill(DataTable dataTable)
         {
             if (ClearBeforeFill)
             {
@@ -44,7 +45,7 @@ namespace JalteZa
         /// <summary>
         /// 変更を確定し、テーブル全体をファイルに書き出す（フォルダが無ければ作る）
         /// </summary>
-        public virtual int Update(DataTable dataTable)
+        public int Update(DataTable dataTable)
         {
             int count = dataTable.Select("", "", DataViewRowState.Added | DataViewRowState.ModifiedCurrent | DataViewRowState.Deleted).Length;
             Directory.CreateDirectory(Path.GetDirectoryName(FilePath));
@@ -57,7 +58,7 @@ namespace JalteZa
     /// <summary>
     /// TableAdapterManager の共通部分
     /// </summary>
-    public abstract class AccessTableAdapterManager
+    public class AccessTableAdapterManager
     {
         public enum UpdateOrderOption
         {
@@ -68,16 +69,15 @@ namespace JalteZa
 
         public UpdateOrderOption UpdateOrder { get; set; }
 
-        protected abstract AccessTableAdapter[] Adapters { get; }
-
         /// <summary>
-        /// 保持しているアダプタのテーブルをすべて保存する
+        /// 保持しているアダプタ（アダプタ型のプロパティ）のテーブルをすべて保存する
         /// </summary>
         public int UpdateAll(DataSet dataSet)
         {
             int count = 0;
-            foreach (AccessTableAdapter adapter in Adapters)
+            foreach (PropertyInfo property in GetType().GetProperties())
             {
+                AccessTableAdapter adapter = property.GetValue(this) as AccessTableAdapter;
                 if (adapter != null)
                 {
                     count += adapter.Update(dataSet.Tables[adapter.TableName]);

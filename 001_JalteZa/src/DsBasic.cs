@@ -57,10 +57,5 @@ namespace JalteZa.DsBasicTableAdapters
         public object M_TTitleTableAdapter { get; set; }
         public object T_NengoTableAdapter { get; set; }
         public object tblHiyouTableAdapter { get; set; }
-
-        protected override AccessTableAdapter[] Adapters
-        {
-            get { return new AccessTableAdapter[] { M_TMakerTableAdapter, M_TPSyuruiTableAdapter, M_TRegistPlaceTableAdapter }; }
-        }
     }
 }

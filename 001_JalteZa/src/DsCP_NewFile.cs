@@ -41,10 +41,5 @@ namespace JalteZa.DsCP_NewFileTableAdapters
         public object tbl_HKZTableAdapter { get; set; }
         public object tbl_PaintKKTableAdapter { get; set; }
         public object tbl_PaintSSTableAdapter { get; set; }
-
-        protected override AccessTableAdapter[] Adapters
-        {
-            get { return new AccessTableAdapter[] { tbl_KJTableAdapter }; }
-        }
     }
 }

@@ -38,10 +38,5 @@ namespace JalteZa.DsCarSetTableAdapters
     {
         public M_TCarTypeTableAdapter M_TCarTypeTableAdapter { get; set; }
         public M_TCarSecTableAdapter M_TCarSecTableAdapter { get; set; }
-
-        protected override AccessTableAdapter[] Adapters
-        {
-            get { return new AccessTableAdapter[] { M_TCarTypeTableAdapter, M_TCarSecTableAdapter }; }
-        }
     }
 }

@@ -45,10 +45,5 @@ namespace JalteZa.DsKokyakuTableAdapters
     {
         public Kokyaku_JyouhouTableAdapter Kokyaku_JyouhouTableAdapter { get; set; }
         public Kokyaku_SyaryouTableAdapter Kokyaku_SyaryouTableAdapter { get; set; }
-
-        protected override AccessTableAdapter[] Adapters
-        {
-            get { return new AccessTableAdapter[] { Kokyaku_JyouhouTableAdapter, Kokyaku_SyaryouTableAdapter }; }
-        }
     }
 }

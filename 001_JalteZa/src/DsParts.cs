@@ -38,10 +38,5 @@ namespace JalteZa.DsPartsTableAdapters
         public object TaSasyuDB { get; set; }
         public object TaSeelingDB { get; set; }
         public object TaZairyo_Warimasi { get; set; }
-
-        protected override AccessTableAdapter[] Adapters
-        {
-            get { return new AccessTableAdapter[] { TaM_Syasyu }; }
-        }
     }
 }

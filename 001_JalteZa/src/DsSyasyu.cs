@@ -29,10 +29,5 @@ namespace JalteZa.DsSyasyuTableAdapters
     public class TableAdapterManager : AccessTableAdapterManager
     {
         public M_SyasyuTableAdapter M_SyasyuTableAdapter { get; set; }
-
-        protected override AccessTableAdapter[] Adapters
-        {
-            get { return new AccessTableAdapter[] { M_SyasyuTableAdapter }; }
-        }
     }
 }

@@ -161,11 +161,12 @@ namespace JalteZa
             SetMode(0);
         }
 
-        private void CancelKokyaku()
+        // 編集を取り消して元の値に戻す
+        private void CancelEdit(BindingSource bs, DataTable table)
         {
-            BsKokyaku_Jyouhou.CancelEdit();
-            dsKokyaku.Kokyaku_Jyouhou.RejectChanges();
-            BsKokyaku_Jyouhou.ResetBindings(false);
+            bs.CancelEdit();
+            table.RejectChanges();
+            bs.ResetBindings(false);
             SetMode(0);
         }
 
@@ -176,7 +177,7 @@ namespace JalteZa
 
         private void BtnNew_Can_Click(object sender, EventArgs e)
         {
-            CancelKokyaku();
+            CancelEdit(BsKokyaku_Jyouhou, dsKokyaku.Kokyaku_Jyouhou);
         }
 
         private void BtnKEditOK_Click(object sender, EventArgs e)
@@ -186,7 +187,7 @@ namespace JalteZa
 
         private void BtnKEditCan_Click(object sender, EventArgs e)
         {
-            CancelKokyaku();
+            CancelEdit(BsKokyaku_Jyouhou, dsKokyaku.Kokyaku_Jyouhou);
         }
 
         private void btnKokyakuDel_Click(object sender, EventArgs e)
@@ -247,17 +248,9 @@ namespace JalteZa
             SetMode(0);
         }
 
-        private void CancelSyaryou()
-        {
-            BsKokyaku_Syaryou.CancelEdit();
-            dsKokyaku.Kokyaku_Syaryou.RejectChanges();
-            BsKokyaku_Syaryou.ResetBindings(false);
-            SetMode(0);
-        }
-
         private void BtnSEditCan_Click_1(object sender, EventArgs e)
         {
-            CancelSyaryou();
+            CancelEdit(BsKokyaku_Syaryou, dsKokyaku.Kokyaku_Syaryou);
         }
 
         private void BtanSDel_Click(object sender, EventArgs e)
@@ -448,11 +441,11 @@ namespace JalteZa
             }
             if (m_Mode == 3)
             {
-                CancelSyaryou();
+                CancelEdit(BsKokyaku_Syaryou, dsKokyaku.Kokyaku_Syaryou);
             }
             else
             {
-                CancelKokyaku();
+                CancelEdit(BsKokyaku_Jyouhou, dsKokyaku.Kokyaku_Jyouhou);
             }
         }
 
