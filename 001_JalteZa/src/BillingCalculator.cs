@@ -156,7 +156,7 @@ namespace classCalculation
                 // subtract.
                 var value_inverse = signe.Replace(trouve, "");
 
-                m_Nebiki = System.Int64.Parse(value_inverse, System.Globalization.NumberStyles.Number);
+                m_Nebiki = System.Convert.ToInt64(System.Decimal.Parse(value_inverse, System.Globalization.NumberStyles.Number));
             }
         }
 

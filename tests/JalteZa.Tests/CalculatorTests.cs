@@ -58,6 +58,10 @@ namespace JalteZa.Tests
             Assert.Equal(9333, c.Nebikigo);
             Assert.Equal(934, c.CalcTax(0, 1));
             Assert.Equal(933, c.CalcTax(1, 1));
+
+            // 端数のある値引き額も円単位で引く（CalcNebiki と同じ丸め）
+            c.DiscountAmount = 12.5m;
+            Assert.Equal(9321, c.Nebikigo);
         }
 
         [Fact]
