@@ -356,10 +356,7 @@ namespace JalteZa
             if (double.TryParse(sisu.ToString(), out result))
             {
                 BillingCalculator koutin = new BillingCalculator();
-                int rt = PrgSollatia.Denpyo.PRate;
-                short rd = Convert.ToInt16(PrgSollatia.Denpyo.fRound);
-                int fk = PrgSollatia.Denpyo.fKeta;
-                return koutin.Koutin(result, rt, fk, rd);
+                return koutin.Koutin(result, PrgSollatia.Denpyo.PRate, PrgSollatia.Denpyo.fKeta, PrgSollatia.Denpyo.fRound);
             }
             return 0;
         }

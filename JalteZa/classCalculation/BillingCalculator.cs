@@ -107,7 +107,7 @@ namespace classCalculation
         /// </summary>
         public System.Int64 CalcTax(int FlgKeta, int FlgRound)
         {
-            TaxBase = System.Convert.ToDouble(m_NebikiGo * m_Zeiritu);
+            TaxBase = m_NebikiGo * m_Zeiritu;
             
             m_SyouhiZ = System.Convert.ToInt64(BillingCalculator.DRound(TaxBase, FlgKeta, FlgRound));
             return m_SyouhiZ;
@@ -148,15 +148,11 @@ namespace classCalculation
         {
             set
             {
-                decimal value1 = value;
-                string signe = value1.ToString();
-                string trouve = "-";
-
                 // Removing the sign means a negative discount is stored as a positive amount to
                 // subtract.
-                var value_inverse = signe.Replace(trouve, "");
+                string unsigned = value.ToString().Replace("-", "");
 
-                m_Nebiki = System.Convert.ToInt64(System.Decimal.Parse(value_inverse, System.Globalization.NumberStyles.Number));
+                m_Nebiki = System.Convert.ToInt64(System.Decimal.Parse(unsigned, System.Globalization.NumberStyles.Number));
             }
         }
 
@@ -256,7 +252,7 @@ namespace classCalculation
             else
             {
                 // p is a fraction, not a percent: 5000 at 0.1 gives 500.
-                x= System.Convert.ToInt64((System.Double)g * p); /* 値引き％で指定 */
+                x= System.Convert.ToInt64(g * p); /* 値引き％で指定 */
             }
             // NetOfDiscount subtracts this stored value, so call this before reading
             // NetOfDiscount.
@@ -288,7 +284,6 @@ namespace classCalculation
             int i;
             int ai,cn,cnt;
             
-            int aa = col;
             bool flgKn=true;
             cn = System.Int32.Parse(Txt.Text);
 
@@ -298,7 +293,7 @@ namespace classCalculation
                 {
 
                     // Empty and non-numeric cells count as 0, so typing 0 matches them.
-                    if (Dgv[aa, i].Value == null)
+                    if (Dgv[col, i].Value == null)
                     {
                         ai = 0;
                     }
@@ -306,7 +301,7 @@ namespace classCalculation
                     {
                         try
                         {
-                            ai = System.Int32.Parse(Dgv[aa, i].Value.ToString());
+                            ai = System.Int32.Parse(Dgv[col, i].Value.ToString());
                         }
                         catch
                         {
